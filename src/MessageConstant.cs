@@ -94,7 +94,7 @@ namespace CylaRen
         public static string MESSAGE_I_223 = "上传版本异常";
         public static string MESSAGE_I_224 = "正在分析数据";
         public static string MESSAGE_I_225 = "没有可确认的图纸";
-        public static string MESSAGE_I_226 = "有{0:N}条更新成功，{0:N}条更新失败，失败原因可能是设计人重新成品提交引起";
+        public static string MESSAGE_I_226 = "有{0:N}条更新成功，{1:N}条更新失败，失败原因可能是设计人重新成品提交引起";
         public static string MESSAGE_I_227 = "请选择盘符";
         public static string MESSAGE_I_228 = "该文件已经打开，请关闭";
         public static string MESSAGE_I_229 = "读取引用关系文件异常";
