@@ -37,6 +37,7 @@ namespace CylaRen
         public void Start(string msg)
         {            
             //实例化文件流
+            writer?.Close();
             writer = new System.IO.StreamWriter(LogFilename, true); 
             writer.WriteLine("**********************************************" + System.DateTime.Now.ToLongTimeString());
             writer.WriteLine("00:00:00.00: " + msg);
@@ -52,6 +53,7 @@ namespace CylaRen
         public void Restart(string msg)
         {
             //实例化文件流
+            writer?.Close();
             writer = new System.IO.StreamWriter(LogFilename, true);
             writer.WriteLine("**********************************************" + System.DateTime.Now.ToLongTimeString());
             writer.WriteLine("00:00:00.00: " + msg);
@@ -68,9 +70,9 @@ namespace CylaRen
         {
             base.Stop();
             //关闭写入
-            writer.Close();
+            writer?.Close();
             //关闭流，释放资源  
-            writer.Dispose();
+            writer?.Dispose();
 
         }
 
@@ -110,9 +112,9 @@ namespace CylaRen
         {
             //关闭写入
 
-            writer.Close();
+            writer?.Close();
             //关闭流，释放资源  
-            writer.Dispose();
+            writer?.Dispose();
             base.Stop();
 
         }

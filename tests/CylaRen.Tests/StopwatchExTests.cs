@@ -32,5 +32,20 @@ namespace CylaRen.Tests
             Assert.Equal("00:00:00.00: c", all[4]);
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void RestartWithoutStopClosesThePreviousSection()
+        {
+            var watch = new StopwatchEx { LogFilename = Path.GetTempFileName() };
+
+            watch.Start("a");
+            watch.Restart("b");
+            watch.Destroy();
+            string[] lines = File.ReadAllLines(watch.LogFilename);
+            File.Delete(watch.LogFilename);
+            Assert.Equal(4, lines.Length);
+            Assert.Equal("00:00:00.00: a", lines[1]);
+            Assert.Equal("00:00:00.00: b", lines[3]);
+        }
     }
 }
